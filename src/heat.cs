@@ -33,61 +33,43 @@ public class heat : MonoBehaviour
 		// width no button appears.
 		if (iPad1() && GUI.Button(new Rect(140f, 10f, 100f, 100f), pressed2, style2))
 		{
-			if (typeof(UnityEngine.Input) != null)
+			pressed2 = unpressed2;
+			GameObject[] targets = heats;
+			for (int i = 0; i < targets.Length; i++)
 			{
-				pressed2 = unpressed2;
-				GameObject[] targets = heats;
-				for (int i = 0; i < targets.Length; i++)
-				{
-					UnityEngine.GameObject target = targets[i];
-					Debug.Log("POTA!!!");
-					// Each press flips every target's renderer independently, so targets that
-					// start out of step stay out of step.
-					target.renderer.enabled = !target.renderer.enabled;
-				}
+				UnityEngine.GameObject target = targets[i];
+				Debug.Log("POTA!!!");
+				// Each press flips every target's renderer independently, so targets that
+				// start out of step stay out of step.
+				target.renderer.enabled = !target.renderer.enabled;
 			}
-			if (typeof(UnityEngine.Input) != null)
-			{
-				// update2 still holds the old pressed2 here, so the two images trade places. An
-				// empty array still swaps them.
-				unpressed2 = update2;
-			}
+			// update2 still holds the old pressed2 here, so the two images trade places. An
+			// empty array still swaps them.
+			unpressed2 = update2;
 		}
 		if (iPad2() && GUI.Button(new Rect(140f, 10f, 100f, 100f), pressed2, style2))
 		{
-			if (typeof(UnityEngine.Input) != null)
+			pressed2 = unpressed2;
+			GameObject[] targets = heats;
+			for (int j = 0; j < targets.Length; j++)
 			{
-				pressed2 = unpressed2;
-				GameObject[] targets = heats;
-				for (int j = 0; j < targets.Length; j++)
-				{
-					UnityEngine.GameObject target = targets[j];
-					Debug.Log("POTA!!!");
-					target.renderer.enabled = !target.renderer.enabled;
-				}
+				UnityEngine.GameObject target = targets[j];
+				Debug.Log("POTA!!!");
+				target.renderer.enabled = !target.renderer.enabled;
 			}
-			if (typeof(UnityEngine.Input) != null)
-			{
-				unpressed2 = update2;
-			}
+			unpressed2 = update2;
 		}
 		if (iPad3() && GUI.Button(new Rect(140f, 10f, 100f, 100f), pressed2, style2))
 		{
-			if (typeof(UnityEngine.Input) != null)
+			pressed2 = unpressed2;
+			GameObject[] targets = heats;
+			for (int k = 0; k < targets.Length; k++)
 			{
-				pressed2 = unpressed2;
-				GameObject[] targets = heats;
-				for (int k = 0; k < targets.Length; k++)
-				{
-					UnityEngine.GameObject target = targets[k];
-					Debug.Log("POTA!!!");
-					target.renderer.enabled = !target.renderer.enabled;
-				}
+				UnityEngine.GameObject target = targets[k];
+				Debug.Log("POTA!!!");
+				target.renderer.enabled = !target.renderer.enabled;
 			}
-			if (typeof(UnityEngine.Input) != null)
-			{
-				unpressed2 = update2;
-			}
+			unpressed2 = update2;
 		}
 	}
 

@@ -28,62 +28,44 @@ public class stop : MonoBehaviour
 	{
 		if (iPad1() && GUI.Button(new Rect(10f, 10f, 100f, 100f), pressed2, style2))
 		{
-			if (typeof(UnityEngine.Input) != null)
+			// Set before the loop, so the new image shows from the next frame.
+			pressed2 = unpressed2;
+			GameObject[] targets = stops;
+			for (int i = 0; i < targets.Length; i++)
 			{
-				// Set before the loop, so the new image shows from the next frame.
-				pressed2 = unpressed2;
-				GameObject[] targets = stops;
-				for (int i = 0; i < targets.Length; i++)
-				{
-					UnityEngine.GameObject target = targets[i];
-					Debug.Log("POTA!!!");
-					// A null entry in stops throws here and stops the rest of this handler,
-					// including the image swap.
-					target.renderer.enabled = !target.renderer.enabled;
-				}
+				UnityEngine.GameObject target = targets[i];
+				Debug.Log("POTA!!!");
+				// A null entry in stops throws here and stops the rest of this handler,
+				// including the image swap.
+				target.renderer.enabled = !target.renderer.enabled;
 			}
-			if (typeof(UnityEngine.Input) != null)
-			{
-				// update2 holds the image pressed2 had before this press, which completes the
-				// swap.
-				unpressed2 = update2;
-			}
+			// update2 holds the image pressed2 had before this press, which completes the
+			// swap.
+			unpressed2 = update2;
 		}
 		if (iPad2() && GUI.Button(new Rect(10f, 10f, 100f, 100f), pressed2, style2))
 		{
-			if (typeof(UnityEngine.Input) != null)
+			pressed2 = unpressed2;
+			GameObject[] targets = stops;
+			for (int j = 0; j < targets.Length; j++)
 			{
-				pressed2 = unpressed2;
-				GameObject[] targets = stops;
-				for (int j = 0; j < targets.Length; j++)
-				{
-					UnityEngine.GameObject target = targets[j];
-					Debug.Log("POTA!!!");
-					target.renderer.enabled = !target.renderer.enabled;
-				}
+				UnityEngine.GameObject target = targets[j];
+				Debug.Log("POTA!!!");
+				target.renderer.enabled = !target.renderer.enabled;
 			}
-			if (typeof(UnityEngine.Input) != null)
-			{
-				unpressed2 = update2;
-			}
+			unpressed2 = update2;
 		}
 		if (iPad3() && GUI.Button(new Rect(10f, 10f, 100f, 100f), pressed2, style2))
 		{
-			if (typeof(UnityEngine.Input) != null)
+			pressed2 = unpressed2;
+			GameObject[] targets = stops;
+			for (int k = 0; k < targets.Length; k++)
 			{
-				pressed2 = unpressed2;
-				GameObject[] targets = stops;
-				for (int k = 0; k < targets.Length; k++)
-				{
-					UnityEngine.GameObject target = targets[k];
-					Debug.Log("POTA!!!");
-					target.renderer.enabled = !target.renderer.enabled;
-				}
+				UnityEngine.GameObject target = targets[k];
+				Debug.Log("POTA!!!");
+				target.renderer.enabled = !target.renderer.enabled;
 			}
-			if (typeof(UnityEngine.Input) != null)
-			{
-				unpressed2 = update2;
-			}
+			unpressed2 = update2;
 		}
 	}
 

@@ -26,10 +26,6 @@ namespace UnityEngine
 	{
 	}
 
-	public static class Input
-	{
-	}
-
 	public static class Screen
 	{
 		public static int width;
